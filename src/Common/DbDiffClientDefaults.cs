@@ -14,8 +14,8 @@ namespace DbDiff.Common{
 		/// </summary>
 		public static bool            ISREGISTEREDSERVERSVISIBLEDEFAULT = false;
 
-		public static DbDiff.DatabaseObject.AuthType  
-			AUTHTYPEDEFAULT            = DbDiff.DatabaseObject.AuthType.Win;
+		public static DbDiff.Common.AuthType  
+			AUTHTYPEDEFAULT            = DbDiff.Common.AuthType.Win;
 		/// <summary>
 		/// One shared instance. Changes made through it reach every caller that reads this default.
 		/// </summary>

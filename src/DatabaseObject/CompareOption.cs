@@ -239,10 +239,10 @@ namespace DbDiff.DatabaseObject
                 this.label = XmlHelper.GetAttributeValue(configNode, "Label", label);
                 this.errorMessage = XmlHelper.GetAttributeValue(configNode, "ErrorMessage", errorMessage);
                 this.controlledBy = XmlHelper.GetAttributeValue(configNode, "ControlledBy", controlledBy);
-                this.visible = Convert.ToBoolean(XmlHelper.GetAttributeValue(configNode, "Visible", visible));
+                this.visible = Convert.ToBoolean(XmlHelper.GetAttributeValue(configNode, "Visible", visible.ToString()));
                 this.uiType = XmlHelper.GetAttributeValue(configNode, "UIType", uiType);
-                this.reload = Convert.ToBoolean(XmlHelper.GetAttributeValue(configNode, "Reload", reload));
-                this.recompare = Convert.ToBoolean(XmlHelper.GetAttributeValue(configNode, "Recompare", recompare));
+                this.reload = Convert.ToBoolean(XmlHelper.GetAttributeValue(configNode, "Reload", reload.ToString()));
+                this.recompare = Convert.ToBoolean(XmlHelper.GetAttributeValue(configNode, "Recompare", recompare.ToString()));
                 // Init does not set rowNumber, so on a fresh instance a missing RowNumber gives 0.
                 this.rowNumber = Convert.ToInt32(XmlHelper.GetAttributeValue(configNode, "RowNumber", rowNumber.ToString()));
             }
