@@ -57,7 +57,7 @@ namespace DbDiff.DatabaseObject
 			int length= Enum.GetValues(typeof(DbDiff.Common.SqlVersion)).Length;
 			procedureText=new string[length];
 			for(DbDiff.Common.SqlVersion value=DbDiff.Common.SqlVersion.Sql7;(int)value < length + (int)DbDiff.Common.SqlVersion.Sql7 ;value++)
-				procedureText[(int)value-(int)DbDiff.Common.SqlVersion.Sql7] = GetSqlCommand("ProcedureText",value);
+				procedureText[(int)value-(int)DbDiff.Common.SqlVersion.Sql7] = CommandText("ProcedureText",value,"");
 		}
 
 		private DataSet manifest()
@@ -247,7 +247,7 @@ namespace DbDiff.DatabaseObject
 
 		#region Sql Command
 
-		private string GetSqlCommand( string dbObjectsTable ,DbDiff.Common.SqlVersion sqlVersion)
+		private string CommandText( string dbObjectsTable ,DbDiff.Common.SqlVersion sqlVersion ,string Where)
 		{
 
 			DataRow[] drs=sqlCmd.Tables[0].Select(
@@ -259,14 +259,14 @@ namespace DbDiff.DatabaseObject
 			if(drs.Length==0)
 				throw new Exception(dbObjectsTable);
 			string cmdString= drs[0]["Select"] as string;
-			cmdString+=" "+(drs[0]["Where"] as string)+" ";
+			cmdString+=" "+(drs[0]["Where"] as string)+" "+Where+" ";
 			cmdString+=" "+(drs[0]["Order"] as string)+" ";
 			return cmdString;
 
 		}
 		internal string GetSqlCommand( string dbObjectsTable ,DbDiff.Common.SqlVersion sqlVersion ,string Where)
 		{
-			string strCmd=GetSqlCommand(dbObjectsTable,sqlVersion);
+			string strCmd=CommandText(dbObjectsTable,sqlVersion,Where);
             
 			if(sqlObjectOptions.GetCompareOptionBoolValue("IsCompareUnderScored"))
 			{
