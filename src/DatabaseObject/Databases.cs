@@ -121,7 +121,7 @@ namespace DbDiff.DatabaseObject
             }
 
             this.dbCompare = new DbCompare(this.databaseLeft.DatabaseObjects, this.databaseRight.DatabaseObjects);
-            this.dbCompare.Compare(this.databaseRight.DatabaseObjects.SqlObjectOptions);
+            this.diff = this.dbCompare.Compare(this.databaseRight.DatabaseObjects.SqlObjectOptions);
             this.isCompared = true;
         }
 

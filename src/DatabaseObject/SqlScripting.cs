@@ -39,6 +39,7 @@ namespace DbDiff.DatabaseObject
 		private Regex exView = new Regex(@"(create)\s*view?", RegexOptions.IgnoreCase | RegexOptions.Multiline);
 		private Regex exTrig = new Regex(@"(create)\s*trigger?", RegexOptions.IgnoreCase | RegexOptions.Multiline);
 		public SqlScripting(DatabaseInfo dbInfo)
+			: this(dbInfo.DatabaseObjects.DbObj.dtObjects, dbInfo.DatabaseObjects.DbObj.SqlVersion)
 		{
 
 		}
