@@ -189,7 +189,7 @@ namespace DbDiff.DatabaseObject
 			}
 			else
 			{
-				crTable.AddString(DropTable(schema, name));
+				crTable.beforeCreate.AddString(DropTable(schema, name));
 			}
 			return crTable.ToString();
 		}

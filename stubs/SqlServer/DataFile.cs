@@ -12,8 +12,10 @@
 // </database>
 //
 // The first result whose match finds the statement answers it; none is an error. Column types: nvarchar,
-// int, smallint, tinyint, bit. A filter applies when the statement names the parameter and the call sends
-// it: only rows whose column is LIKE its value remain (% and _ wildcards, [] classes, case-insensitive).
+// int, smallint, tinyint, bit, and hidden: a column the filters read but the answer leaves out (the table a
+// trigger belongs to, which the real query filters on without returning it). A filter applies when the
+// statement names the parameter and the call sends it: only rows whose column is LIKE its value remain
+// (% and _ wildcards, [] classes, case-insensitive).
 using System;
 using System.Collections.Generic;
 using System.IO;

@@ -202,9 +202,10 @@ namespace DbDiff.Stubs
             if (set.Names.Length > 0)
             {
                 w.Write((byte)0x81);
-                w.Write((ushort)set.Names.Length);
+                w.Write((ushort)Array.FindAll(set.Types, t => t != "hidden").Length);
                 for (int i = 0; i < set.Names.Length; i++)
                 {
+                    if (set.Types[i] == "hidden") continue; // a column for filters only, not sent
                     w.Write(0); // user type
                     w.Write((ushort)1); // nullable
                     if (set.Types[i] == "nvarchar") w.Write(new byte[] { 0xE7, 0xFF, 0xFF, 0x09, 0x04, 0xD0, 0, 0x34 });
@@ -218,6 +219,7 @@ namespace DbDiff.Stubs
                     for (int i = 0; i < set.Names.Length; i++)
                     {
                         string v = row[i];
+                        if (set.Types[i] == "hidden") continue;
                         if (set.Types[i] == "nvarchar")
                         {
                             if (v == null) { w.Write(-1L); continue; }
