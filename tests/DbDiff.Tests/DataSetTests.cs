@@ -7,7 +7,7 @@ namespace DbDiff.Tests
 {
 	public class DataSetTests
 	{
-		private static void Add(DataTable table, params object[] nameValues)
+		internal static void Add(DataTable table, params object[] nameValues)
 		{
 			DataRow row = table.NewRow();
 			for (int i = 0; i < nameValues.Length; i += 2)

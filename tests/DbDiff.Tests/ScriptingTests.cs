@@ -1,4 +1,3 @@
-using System.Data;
 using DbDiff.Common;
 using DbDiff.DatabaseObject;
 using Xunit;
@@ -7,17 +6,9 @@ namespace DbDiff.Tests
 {
 	public class ScriptingTests
 	{
-		private static void Add(DataTable table, params object[] nameValues)
-		{
-			DataRow row = table.NewRow();
-			for (int i = 0; i < nameValues.Length; i += 2)
-				row[(string)nameValues[i]] = nameValues[i + 1];
-			table.Rows.Add(row);
-		}
-
 		private static void AddField(DbDiffDs ds, string name, short colId, bool allowsNull, object ruleName)
 		{
-			Add(ds.tblFields, "SchemaName", "dbo", "TableName", "T", "Name", name, "ColId", colId, "DataTypeName", "int", "BaseTypeName", "int",
+			DataSetTests.Add(ds.tblFields, "SchemaName", "dbo", "TableName", "T", "Name", name, "ColId", colId, "DataTypeName", "int", "BaseTypeName", "int",
 				"Length", 4, "AllowsNull", allowsNull, "IsIdentity", false, "IsComputed", false, "IsIdNotForRepl", false, "IsRowGuidCol", false,
 				"ConstrNameIsGenerated", false, "RuleSchema", "dbo", "RuleName", ruleName);
 		}
@@ -26,14 +17,14 @@ namespace DbDiff.Tests
 		public void TableWithoutConstraintsLosesTheLastFieldCommaAndBindsAfterItsIndexes()
 		{
 			DbDiffDs ds = new DbDiffDs("DbObjects");
-			Add(ds.tblTable, "SchemaName", "dbo", "TableName", "T", "TableHasForeignKey", false, "TableHasIndex", true, "TableHasPrimaryKey", false,
+			DataSetTests.Add(ds.tblTable, "SchemaName", "dbo", "TableName", "T", "TableHasForeignKey", false, "TableHasIndex", true, "TableHasPrimaryKey", false,
 				"TableFileGroup", "PRIMARY", "TextFileGroup", "", "TableHasUniqueCnst", false, "TableHasCheckCnst", false);
 			AddField(ds, "A", 1, false, "R");
 			AddField(ds, "B", 2, true, System.DBNull.Value);
-			Add(ds.tblIndex, "SchemaName", "dbo", "TableName", "T", "Name", "IX_T", "IndexFillFactor", (byte)0, "IsClustered", false, "IsPadIndex", false,
+			DataSetTests.Add(ds.tblIndex, "SchemaName", "dbo", "TableName", "T", "Name", "IX_T", "IndexFillFactor", (byte)0, "IsClustered", false, "IsPadIndex", false,
 				"IndexFileGroup", "PRIMARY", "IsUnique", false, "IsPrimaryKey", false, "NoName", false, "IsConstraint", false, "NoRecompute", false,
 				"IgnoreDupKey", 0, "IsPageLockDisallowed", false, "IsRowLockDisallowed", false);
-			Add(ds.tblIndexKey, "SchemaName", "dbo", "TableName", "T", "Name", "IX_T", "ColumnName", "A", "KeyNo", 1, "IsDescending", false, "IsIncluded", false);
+			DataSetTests.Add(ds.tblIndexKey, "SchemaName", "dbo", "TableName", "T", "Name", "IX_T", "ColumnName", "A", "KeyNo", 1, "IsDescending", false, "IsIncluded", false);
 
 			string script = new SqlScripting(ds, SqlVersion.Sql2000).ScriptTable("dbo", "T");
 			Assert.Matches(@"\[A\] \[int\] NOT NULL\s*,\s*\[B\] \[int\] NULL\s*\) ON \[PRIMARY\]", script);
