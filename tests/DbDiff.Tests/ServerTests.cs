@@ -185,7 +185,18 @@ namespace DbDiff.Tests
 			loaded.Load(doc.DocumentElement, new SqlCompareOptions());
 
 			Assert.Equal(original.DbObj.ObjectsCount(), loaded.DbObj.ObjectsCount());
-			DataSetDiff same = new DbCompare(loaded, original).Compare(loaded.SqlObjectOptions);
+			DbCompare compare = new DbCompare(loaded, original);
+			List<string> compared = new List<string>();
+			DataSetDiff same = null;
+			ManualResetEvent ended = new ManualResetEvent(false);
+			compare.OnStart += (s, e) => compared.Add("start");
+			compare.OnCompare += (s, e) => compared.Add(e.ObjectType + " " + e.ObjectName);
+			compare.OnEnd += (s, e) => { same = e.Diff; ended.Set(); };
+			compare.StartAsyncCompare(loaded.SqlObjectOptions);
+			Assert.True(ended.WaitOne(60000));
+			Assert.Equal(new[] { "start", "Table Customers" }, compared.Take(2));
+			Assert.Contains("Procedure usp_GetCustomerOrders", compared);
+			Assert.Equal(9, same.dbDiff.Rows.Count);
 			Assert.All(same.dbDiff.Rows.Cast<DataSetDiff.dbDiffRow>(), r => Assert.Equal("Same", r.Msg));
 			Assert.Equal(original.SqlScripting.ScriptTable("dbo", "OrderLines"), loaded.SqlScripting.ScriptTable("dbo", "OrderLines"));
 
