@@ -160,6 +160,10 @@ namespace DbDiff.Tests
 				AssertParses(scripting.ScriptTable("dbo", table));
 			string orderLines = scripting.ScriptTable("dbo", "OrderLines");
 			Assert.Contains("CREATE TABLE [dbo].[OrderLines]", orderLines);
+			string foreignKeys = scripting.SriptForeignKey("dbo", "OrderLines");
+			AssertParses(foreignKeys);
+			Assert.Contains("FOREIGN KEY", foreignKeys);
+			Assert.Contains("REFERENCES [dbo].[Orders]", foreignKeys);
 
 			string create = scripting.Script("dbo", "usp_GetCustomerOrders", dbObjectsTable.tblProcedure);
 			AssertParses(create);
