@@ -62,7 +62,7 @@ namespace DbDiff.Example
 		private static void PrintScript(string side, SqlScripting scripting, DataSetDiff.dbDiffRow diff)
 		{
 			dbObjectsTable type = (dbObjectsTable)Enum.Parse(typeof(dbObjectsTable), diff.ObjectType);
-			if (type == dbObjectsTable.tblDatabase)
+			if (type == dbObjectsTable.tblDatabase || type == dbObjectsTable.tblServer)
 				return;
 			Console.WriteLine("\t-- script in {0}", side);
 			if (type == dbObjectsTable.tblTable)

@@ -245,7 +245,11 @@ namespace DbDiff.DatabaseObject
 
         public StringCollection GetVisibleOptions()
         {
-            return null;
+            StringCollection names = new StringCollection();
+            foreach (CompareOption option in this.innerHash.Values)
+                if (option.Visible)
+                    names.Add(option.Name);
+            return names;
         }
 
     }

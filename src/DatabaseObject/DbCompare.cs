@@ -186,6 +186,8 @@ namespace DbDiff.DatabaseObject
                                 this.dbObj2.dtObjects.CaseSensitive = this.dbObj1.SqlObjectOptions.GetCompareOptionBoolValue("IsCaseSensitive");
                                 this.objectID = 0;
 
+                                if (this.dbObj1.SqlObjectOptions.GetCompareOptionBoolValue("CompareServer"))
+                                        this.CompareServers();
                                 if (this.dbObj1.SqlObjectOptions.GetCompareOptionBoolValue("CompareDatabase"))
                                         this.CompareDatabases();
                                 if (this.dbObj1.SqlObjectOptions.GetCompareOptionBoolValue("CompareTable"))

@@ -181,7 +181,7 @@ namespace DbDiff.DatabaseObject
 		{
 			if(constraintName != string.Empty)
 			{
-				return tblCheck.DefaultView.FindRows(new object[]{schema, tableName, constraintName});
+				return dvDs[(int)DtView.CheckByKey].FindRows(new object[]{schema, tableName, constraintName}, false);
 			}
 
 			return GetCheckConstraints(schema, tableName);
@@ -203,7 +203,7 @@ namespace DbDiff.DatabaseObject
 			//primary順でフィルター
 			if(indexName != String.Empty)
 			{
-				return tblIndex.DefaultView.FindRows(new object[]{schema, tableName, indexName});
+				return dvDs[(int)DtView.AllIndexByKey].FindRows(new object[]{schema, tableName, indexName}, false);
 			}
 
 			return GetIndex(schema, tableName);
@@ -226,7 +226,7 @@ namespace DbDiff.DatabaseObject
 			//primary順でフィルター
 			if(indexName != String.Empty)
 			{
-				return tblIndex.DefaultView.FindRows(new object[]{schema, tableName, indexName});
+				return dvDs[(int)DtView.AllIndexByKey].FindRows(new object[]{schema, tableName, indexName}, false);
 			}
 
 			return GetUniqueKey(schema, tableName);
@@ -243,7 +243,7 @@ namespace DbDiff.DatabaseObject
 		{
 			if(columnName != String.Empty)
 			{
-				return tblFields.DefaultView.FindRows(new object[]{schema, tableName, columnName});
+				return dvDs[(int)DtView.FieldByKey].FindRows(new object[]{schema, tableName, columnName}, false);
 			}
 
 			return GetField(schema, tableName);

@@ -46,6 +46,12 @@ namespace DbDiff.Tests
 			Assert.Equal(new[] { "B", "A" }, Names(ds.GetField("dbo", "T"), "Name"));
 			Assert.Equal(new[] { "C" }, Names(ds.GetForeignKeys("dbo", "T", "FK_T"), "Rkey"));
 			Assert.Equal("create rule R1 as @v > 0", ds.GetSqlDefinition("dbo", "R1"));
+			Add(ds.tblCheck, "SchemaName", "dbo", "TableName", "T", "Name", "CK_T", "Id", 1);
+			Assert.Equal(new[] { "IX_T" }, Names(ds.GetIndex("dbo", "T", "IX_T"), "Name"));
+			Assert.Equal(new[] { "UQ_T" }, Names(ds.GetUniqueKey("dbo", "T", "UQ_T"), "Name"));
+			Assert.Equal(new[] { "CK_T" }, Names(ds.GetCheckConstraints("dbo", "T", "CK_T"), "Name"));
+			Assert.Equal(new[] { "A" }, Names(ds.GetField("dbo", "T", "A"), "Name"));
+			Assert.Empty(ds.GetIndex("dbo", "T", "IX_None"));
 
 			DataViewDs byKey = ds.GetDataView(DbDiffDs.DtView.IndexKeyByKey);
 			Assert.Equal(new[] { "SchemaName", "TableName", "Name", "ColumnName" }, byKey.GetKeysName());

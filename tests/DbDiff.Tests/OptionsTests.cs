@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Xml;
 using DbDiff.Common;
 using DbDiff.DatabaseObject;
@@ -75,6 +76,11 @@ namespace DbDiff.Tests
 			clone.Remove("QueryTimeOut");
 			Assert.True(list.Contains("QueryTimeOut"));
 			Assert.Same(list["DebugMode"], clone["DebugMode"]);
+
+			System.Collections.Specialized.StringCollection visible = list.GetVisibleOptions();
+			Assert.Contains("IsCompareUnderScored", visible.Cast<string>());
+			Assert.DoesNotContain("DebugMode", visible.Cast<string>());
+			Assert.Equal(list.Values.Cast<CompareOption>().Count(o => o.Visible), visible.Count);
 		}
 	}
 }

@@ -150,6 +150,21 @@ namespace DbDiff.Tests
 				DataSetDiff.dbDiffDetailsRow length = diff.dbDiffDetails.Rows.Cast<DataSetDiff.dbDiffDetailsRow>().Single(r => r.Name == "Customers");
 				Assert.Equal(new[] { "Name", "Length", "50", "100" }, new[] { length.FieldName, length.DetailsErrorType, length.Value1, length.Value2 });
 			}
+
+			using (StandIn enterprise = new StandIn())
+			using (Databases databases = new Databases())
+			{
+				string sample1 = Path.Combine(enterprise.Folder, "Sample1.xml");
+				File.WriteAllText(sample1, File.ReadAllText(sample1).Replace("|Standard Edition|", "|Enterprise Edition|"));
+				databases.DatabaseLeft = standIn.Database("Sample1");
+				databases.DatabaseRight = enterprise.Database("Sample1");
+				databases.GetDatabaseObjects(new SqlCompareOptions());
+				databases.CompareDataBases();
+				DataSetDiff diff = databases.Diff;
+				Assert.Equal("Server different", diff.dbDiff.Rows.Cast<DataSetDiff.dbDiffRow>().Single(r => r.ObjectType == "tblServer").Msg);
+				DataSetDiff.dbDiffDetailsRow edition = diff.dbDiffDetails.Rows.Cast<DataSetDiff.dbDiffDetailsRow>().Single();
+				Assert.Equal(new[] { "Edition", "Standard Edition", "Enterprise Edition" }, new[] { edition.DetailsErrorType, edition.Value1, edition.Value2 });
+			}
 		}
 
 		[Fact]
