@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Specialized;
 using System.IO;
 using System.Linq;
 using System.Xml;
@@ -77,7 +78,7 @@ namespace DbDiff.Tests
 			Assert.True(list.Contains("QueryTimeOut"));
 			Assert.Same(list["DebugMode"], clone["DebugMode"]);
 
-			System.Collections.Specialized.StringCollection visible = list.GetVisibleOptions();
+			StringCollection visible = list.GetVisibleOptions();
 			Assert.Contains("IsCompareUnderScored", visible.Cast<string>());
 			Assert.DoesNotContain("DebugMode", visible.Cast<string>());
 			Assert.Equal(list.Values.Cast<CompareOption>().Count(o => o.Visible), visible.Count);
