@@ -30,13 +30,13 @@ namespace DbDiff.Common
 		/// </summary>
 		public override void Write(string message)
 		{
-			message = DateTime.Now.ToString("yyyy.MM.dd hh:mm:ss") + "\t" + message;
+			message = DateTime.Now.ToString("yyyy.MM.dd HH:mm:ss") + "\t" + message;
 			base.Write(message);
 		}
 
 		public override void WriteLine(string message)
 		{
-			message = DateTime.Now.ToString("yyyy.MM.dd hh:mm:ss") + "\t" + message;
+			message = DateTime.Now.ToString("yyyy.MM.dd HH:mm:ss") + "\t" + message;
 			base.WriteLine(message);
 		}
 	}

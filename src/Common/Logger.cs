@@ -68,7 +68,7 @@ namespace DbDiff.Common
 						sw = File.CreateText(_logFile);
 					}
 
-					message = System.DateTime.Now.ToString("yyyy.MM.dd hh:mm:ss") + "\t" + eventType.ToString() + "\t" + message;
+					message = System.DateTime.Now.ToString("yyyy.MM.dd HH:mm:ss") + "\t" + eventType.ToString() + "\t" + message;
 					sw.WriteLine(message);
 					sw.Close();
 				}
@@ -78,6 +78,8 @@ namespace DbDiff.Common
 			}
 			finally
 			{
+				if (sw != null)
+					sw.Close();
 				sw = null;
 			}
 		}

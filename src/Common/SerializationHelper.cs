@@ -38,8 +38,11 @@ namespace DbDiff.Common
             {
                 if (serializableObject != null)
                 {
+                    // The wrapped element goes in without its XML declaration.
+                    XmlDocument document = new XmlDocument();
+                    document.LoadXml(_XmlSerialize(serializableObject));
                     xmlString = string.Format("<{0}>", parameterName);
-                    xmlString += _XmlSerialize(serializableObject);
+                    xmlString += document.DocumentElement.OuterXml;
                     xmlString += string.Format("</{0}>", parameterName);
                 }
             }

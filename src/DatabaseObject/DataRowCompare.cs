@@ -67,11 +67,10 @@ namespace DbDiff.DatabaseObject
                 s2 = CommandTextSimpl(s2, caseSensitive);
             }
 
-            // Equality is decided by string hash codes only, so a hash collision counts as equal.
             if (caseSensitive)
-                return (s1.GetHashCode() == s2.GetHashCode());
+                return (s1 == s2);
             else
-                return (s1.ToLower().GetHashCode() == s2.ToLower().GetHashCode());
+                return (s1.ToLower() == s2.ToLower());
 
         }
 

@@ -60,8 +60,8 @@ namespace DbDiff.DatabaseObject
                 private DbObjects dbObj1, dbObj2;
 
                 /// <summary>
-                /// Text filters applied to scripted source before comparison; Compare adds to this
-                /// instance on each call and nothing here clears it.
+                /// Text filters applied to scripted source before comparison; each Compare call
+                /// starts a new instance and adds the filters its options ask for.
                 /// </summary>
                 private RegMatch regMatch = new RegMatch();
                 #endregion
@@ -133,12 +133,19 @@ namespace DbDiff.DatabaseObject
 
                 /// <summary>
                 /// EndInvoke must be called once for each BeginInvoke; it also rethrows any
-                /// exception from Compare on this callback thread.
+                /// exception from Compare, which Compare has logged and which must not end the
+                /// process on this callback thread.
                 /// </summary>
                 public void GetAsyncResults(IAsyncResult asyncResult)
                 {
                         CompareDelegate est = (CompareDelegate)((System.Runtime.Remoting.Messaging.AsyncResult)asyncResult).AsyncDelegate;
-                        DataSetDiff asyncData = est.EndInvoke(asyncResult);
+                        try
+                        {
+                                DataSetDiff asyncData = est.EndInvoke(asyncResult);
+                        }
+                        catch (Exception)
+                        {
+                        }
                 }
 
                 /// <summary>
@@ -169,6 +176,7 @@ namespace DbDiff.DatabaseObject
                                 // Comment1 is added before WhiteSpace and Comment2 after it, so
                                 // the order in which RegMatch applies the filters follows this add
                                 // order.
+                                regMatch = new RegMatch();
                                 if (!dbObj1.SqlObjectOptions.GetCompareOptionBoolValue("IsCompareComments"))
                                         regMatch.Add(RegMatch.Executes.Comment1);
                                 regMatch.Add(RegMatch.Executes.WhiteSpace);
@@ -507,9 +515,7 @@ namespace DbDiff.DatabaseObject
                         string src1 = dbInfo1.SqlScripting.Script(Owner, ProcName, dbobjectstable);
                         string src2 = dbInfo2.SqlScripting.Script(Owner, ProcName, dbobjectstable);
                 
-                        // Only hash codes are compared, so two different texts with the same hash
-                        // are taken as equal.
-                        if (CommandTextSimpl(src1).GetHashCode() != CommandTextSimpl(src2).GetHashCode() )
+                        if (CommandTextSimpl(src1) != CommandTextSimpl(src2))
                                 ret = false;
                         return ret;
                 }
@@ -610,14 +616,15 @@ namespace DbDiff.DatabaseObject
                                 return dv.FindRows(key, isSort);
                         }
                         /// <summary>
-                        /// Writes a detail row for a missing child; the message argument goes into
-                        /// the column slot while the caption is always "Db1 missing", with old
-                        /// value "False" and new value "True".
+                        /// Writes a detail row for a missing child; the message ("Db1 missing" or
+                        /// "Db2 missing") goes into the column slot and the caption, and the values
+                        /// tell whether each database has the child.
                         /// </summary>
                         private void AddDiff(string missingMsg)
                         {
+                                bool inDb1 = missingMsg != "Db1 missing";
                                 cmp.dtDiff.dbDiffDetails.AdddbDiffDetailsRow(cmp.currentOwner, cmp.currentName, cmp.currentField,
-                                        indexName, missingMsg, "Db1 missing", cmp.objectID, "False", "True", this.objectType.ToString());
+                                        indexName, missingMsg, missingMsg, cmp.objectID, inDb1.ToString(), (!inDb1).ToString(), this.objectType.ToString());
                         }
 
                         public virtual void CompareChildRows()

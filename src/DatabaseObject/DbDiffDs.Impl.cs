@@ -106,16 +106,16 @@ namespace DbDiff.DatabaseObject
 			//keyをソート
 			switch(tbl.GetType().Name)
 			{
-				case "tblForeignKeyRow":
+				case "tblForeignKeyDataTable":
 					sorter = new SortForeignKeyByKeyNo();
 					break;
-				case "tblIndexKeyRow":
+				case "tblIndexKeyDataTable":
 					sorter = new SortIndexKeyByKeyNo();
 					break;
-				case "tblFieldsRow":
+				case "tblFieldsDataTable":
 					sorter = new SortFieldRowByColId();
 					break;
-				case "tblCheckRow":
+				case "tblCheckDataTable":
 					sorter = new SortCheckById();
 					break;
 				default:

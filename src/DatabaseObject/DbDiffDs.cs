@@ -79,7 +79,7 @@ namespace DbDiff.DatabaseObject
 
 		~DbDiffDs()
 		{
-			Dispose();
+			Dispose(false);
 		}
 
 		private void Init()
@@ -277,8 +277,8 @@ namespace DbDiff.DatabaseObject
 
 		public int Compare(object x, object y)
 		{
-			DbObjectsDs.tblForeignKeyRow fx = (DbObjectsDs.tblForeignKeyRow) x;
-			DbObjectsDs.tblForeignKeyRow fy = (DbObjectsDs.tblForeignKeyRow) y;
+			DbObjectsDs.tblForeignKeyRow fx = (DbObjectsDs.tblForeignKeyRow) ((DataRowView) x).Row;
+			DbObjectsDs.tblForeignKeyRow fy = (DbObjectsDs.tblForeignKeyRow) ((DataRowView) y).Row;
 
 			return fx.KeyNo.CompareTo(fy.KeyNo);
 		}
@@ -296,8 +296,8 @@ namespace DbDiff.DatabaseObject
 
 		public int Compare(object x, object y)
 		{
-			DbObjectsDs.tblIndexKeyRow ix = (DbObjectsDs.tblIndexKeyRow) x;
-			DbObjectsDs.tblIndexKeyRow iy = (DbObjectsDs.tblIndexKeyRow) y;
+			DbObjectsDs.tblIndexKeyRow ix = (DbObjectsDs.tblIndexKeyRow) ((DataRowView) x).Row;
+			DbObjectsDs.tblIndexKeyRow iy = (DbObjectsDs.tblIndexKeyRow) ((DataRowView) y).Row;
 
 			return ix.KeyNo.CompareTo(iy.KeyNo);
 		}
@@ -317,8 +317,8 @@ namespace DbDiff.DatabaseObject
 
 		public int Compare(object x, object y)
 		{
-			DbObjectsDs.tblFieldsRow fx = (DbObjectsDs.tblFieldsRow) x;
-			DbObjectsDs.tblFieldsRow fy = (DbObjectsDs.tblFieldsRow) y;
+			DbObjectsDs.tblFieldsRow fx = (DbObjectsDs.tblFieldsRow) ((DataRowView) x).Row;
+			DbObjectsDs.tblFieldsRow fy = (DbObjectsDs.tblFieldsRow) ((DataRowView) y).Row;
 
 			return fx.ColId.CompareTo(fy.ColId);
 		}
@@ -338,8 +338,8 @@ namespace DbDiff.DatabaseObject
 
 		public int Compare(object x, object y)
 		{
-			DbObjectsDs.tblCheckRow fx = (DbObjectsDs.tblCheckRow) x;
-			DbObjectsDs.tblCheckRow fy = (DbObjectsDs.tblCheckRow) y;
+			DbObjectsDs.tblCheckRow fx = (DbObjectsDs.tblCheckRow) ((DataRowView) x).Row;
+			DbObjectsDs.tblCheckRow fy = (DbObjectsDs.tblCheckRow) ((DataRowView) y).Row;
 
 			return fx.Id.CompareTo(fy.Id);
 		}

@@ -155,8 +155,16 @@ namespace DbDiff.DatabaseObject
 			// Retrieve the delegate.
 			AsyncLoadDelegate dlgt = (AsyncLoadDelegate) ((AsyncResult)asyncResult).AsyncDelegate;
 
-			// Call EndInvoke to retrieve the results.
-			dlgt.EndInvoke(asyncResult);
+			// Call EndInvoke to retrieve the results. A failed load is logged here; rethrown on
+			// this callback thread it would end the process.
+			try
+			{
+				dlgt.EndInvoke(asyncResult);
+			}
+			catch (Exception ex)
+			{
+				Logger.Instance.Write(ex);
+			}
 		}
 		#endregion
 

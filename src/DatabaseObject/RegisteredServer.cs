@@ -152,9 +152,8 @@ namespace DbDiff.DatabaseObject
 
 				string strAuthType = XmlHelper.GetAttributeValue(configNode, "authtype", 
 					DbDiffClientDefaults.AUTHTYPEDEFAULT.ToString());
-				// Enum.Parse here is case-sensitive, so the authtype text must match an AuthType
-				// member name exactly.
-				_authType = (AuthType)Enum.Parse(typeof(AuthType), strAuthType);
+				// The authtype text is an AuthType member name in any case ("win" or "Win").
+				_authType = (AuthType)Enum.Parse(typeof(AuthType), strAuthType, true);
 				_user = XmlHelper.GetAttributeValue(configNode, "user", "");
 				_password = XmlHelper.GetAttributeValue(configNode, "password", ""); 
 

@@ -611,7 +611,7 @@ namespace DbDiff.DatabaseObject
 					}
 					else
 					{
-						currentScript.afterCreateForAlter.AddCommandTerminator(AddCheckConstraintNoCheck(schema, name, ir, CheckText));
+						currentScript.afterCreateForAlter.AddCommandTerminator(AddCheckConstraintNoCheck(schema, tableName, ir, CheckText));
 					}
 
 
@@ -631,8 +631,8 @@ namespace DbDiff.DatabaseObject
 				}
 				else
 				{
-					alterTable+=string.Format(String.Format(" {0} {1} {2} {3}"
-						, cmdAddWithNoCheckAddConstraint, cr.Name, cmdCheck, Text));
+					alterTable+=String.Format(" {0} {1} {2} {3}"
+						, cmdWithNoCheckAddConstraint, cr.Name, cmdCheck, Text);
 					
 				}
 
@@ -1284,8 +1284,8 @@ namespace DbDiff.DatabaseObject
 					{
 						cmd.AddRow(
 							string.Format("{0} {1} {2} {3} {4}", cmdAlter, cmdTable,
-								SqlFormat(schema, tableName), cmdAdd,
-								ir.FkeyCnstIsNotTrusted == true ? cmdWithNoCheck : string.Empty));
+								SqlFormat(schema, tableName),
+								ir.FkeyCnstIsNotTrusted == true ? cmdWithNoCheck : string.Empty, cmdAdd));
 						withAlter = true;
 					}
 
@@ -1320,11 +1320,11 @@ namespace DbDiff.DatabaseObject
 					{
 						currentScript.afterCreateForAlter.AddElement(cmd.ToString(), false, false);
 						currentScript.afterCreateForAlter.AddCommandTerminator(string.Empty);
-						// A second statement restores the enabled state: cmdWithNoCheck for a
+						// A second statement restores the enabled state: cmdNoCheck for a
 						// disabled key, cmdCheck otherwise.
 						currentScript.afterCreateForAlter.AddRow(
 							String.Format("{0} {1} {2} {3} {4}{5}", cmdAlter, cmdTable, SqlFormat(schema, tableName)
-							, ir.FkeyCnstIsDisabled == true ? cmdWithNoCheck : cmdCheck
+							, ir.FkeyCnstIsDisabled == true ? cmdNoCheck : cmdCheck
 							, String.Format("CONSTRAINT {0}", SqlFormat(ir.Name)), "\r\nGO"));
 					}
 					else

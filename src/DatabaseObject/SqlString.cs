@@ -44,15 +44,15 @@ namespace DbDiff.DatabaseObject
         internal const string cmdWith = "WITH";
         internal const string cmdCheck = "CHECK";
         internal const string cmdCheckWithNoCheckAddCheck = "WITH NOCHECK ADD CHECK";
-        internal const string cmdAddWithNoCheckAddConstraint = "ADD WITH NOCHECK ADD CONSTRAINT";
+        internal const string cmdWithNoCheckAddConstraint = "WITH NOCHECK ADD CONSTRAINT";
         internal const string cmdReferences = "REFERENCES";
         internal const string cmdOnDelete = "ON DELETE";
 		internal const string cmdOnUpdate = "ON UPDATE";
 		internal const string cmdCascade = "CASCADE";
         internal const string cmdNoAction = "NO ACTION";
         internal const string cmdAdd = "ADD";
-		internal const string cmdNoCheck = "NO CHECK";
-        internal const string cmdWithNoCheck = "WITH NO CHECK";
+		internal const string cmdNoCheck = "NOCHECK";
+        internal const string cmdWithNoCheck = "WITH NOCHECK";
         #endregion
 
         internal const string cmdDrop = "DROP";

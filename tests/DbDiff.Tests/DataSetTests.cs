@@ -29,11 +29,12 @@ namespace DbDiff.Tests
 			Add(ds.tblIndex, "SchemaName", "dbo", "TableName", "T", "Name", "UQ_T", "IsPrimaryKey", false, "IsUnique", true, "IsConstraint", true);
 			Add(ds.tblIndex, "SchemaName", "dbo", "TableName", "T", "Name", "IX_T", "IsPrimaryKey", false, "IsUnique", false, "IsConstraint", false);
 			Add(ds.tblIndex, "SchemaName", "dbo", "TableName", "U", "Name", "PK_U", "IsPrimaryKey", true, "IsUnique", true, "IsConstraint", true);
-			Add(ds.tblIndexKey, "SchemaName", "dbo", "TableName", "T", "Name", "IX_T", "ColumnName", "B", "KeyNo", 1);
+			// Rows are added out of key order; the lookups return them sorted by KeyNo and ColId.
 			Add(ds.tblIndexKey, "SchemaName", "dbo", "TableName", "T", "Name", "IX_T", "ColumnName", "A", "KeyNo", 2);
+			Add(ds.tblIndexKey, "SchemaName", "dbo", "TableName", "T", "Name", "IX_T", "ColumnName", "B", "KeyNo", 1);
 			Add(ds.tblIndexKey, "SchemaName", "dbo", "TableName", "T", "Name", "PK_T", "ColumnName", "A", "KeyNo", 1);
-			Add(ds.tblFields, "SchemaName", "dbo", "TableName", "T", "Name", "B", "ColId", 1);
 			Add(ds.tblFields, "SchemaName", "dbo", "TableName", "T", "Name", "A", "ColId", 2);
+			Add(ds.tblFields, "SchemaName", "dbo", "TableName", "T", "Name", "B", "ColId", 1);
 			Add(ds.tblFields, "SchemaName", "dbo", "TableName", "U", "Name", "C", "ColId", 1);
 			Add(ds.tblForeignKey, "SchemaName", "dbo", "TableName", "T", "Name", "FK_T", "Fkey", "A", "Rkey", "C", "KeyNo", 1);
 			// A text row for a rule has no parent in any relation and must still be accepted.

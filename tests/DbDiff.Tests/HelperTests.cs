@@ -41,7 +41,7 @@ namespace DbDiff.Tests
 		{
 			string xml = SerializationHelper.XmlSerialize(new[] { "a", "b" });
 			Assert.Equal(new[] { "a", "b" }, (string[])SerializationHelper.XmlDeSerialize(xml, typeof(string[])));
-			Assert.StartsWith("<wrap><?xml", SerializationHelper.XmlSerialize("wrap", 5));
+			Assert.Equal("<wrap><int>5</int></wrap>", SerializationHelper.XmlSerialize("wrap", 5));
 			Assert.Equal("", SerializationHelper.XmlSerialize("wrap", null));
 
 			RegisteredServer server = new RegisteredServer("srv", AuthType.Sql, "sa", "pw");

@@ -22,6 +22,7 @@ namespace DbDiff.Tests
 			RegisteredServer server = new RegisteredServer(Node("<server name='srv' authtype='Sql' user='sa' password='pw'/>"));
 			Assert.Equal("srv : Sql : sa", server.Id);
 			Assert.Equal("srv : Win", new RegisteredServer(Node("<server name='srv'/>")).Id);
+			Assert.Equal(AuthType.Win, new RegisteredServer(Node("<server name='srv' authtype='win'/>")).AuthType);
 			Assert.Equal("mine", new RegisteredServer(Node("<server name='srv' id='mine'/>")).Id);
 
 			RegisteredServer clone = (RegisteredServer)server.Clone();

@@ -31,5 +31,26 @@ namespace DbDiff.Tests
 			int index = script.IndexOf("CREATE INDEX [IX_T]"), bind = script.IndexOf("exec sp_bindrule @rulename='[dbo].[R]',@objname='[dbo].[T].[A]'");
 			Assert.True(index > 0 && bind > index, script);
 		}
+
+		[Fact]
+		public void DisabledConstraintsAreAddedWithNoCheckAfterTheTable()
+		{
+			DbDiffDs ds = new DbDiffDs("DbObjects");
+			DataSetTests.Add(ds.tblTable, "SchemaName", "dbo", "TableName", "T", "TableHasForeignKey", true, "TableHasIndex", false, "TableHasPrimaryKey", false,
+				"TableFileGroup", "PRIMARY", "TextFileGroup", "", "TableHasUniqueCnst", false, "TableHasCheckCnst", true);
+			AddField(ds, "A", 1, false, System.DBNull.Value);
+			DataSetTests.Add(ds.tblCheck, "SchemaName", "dbo", "TableName", "T", "Name", "CK_T", "NoName", false, "CnsIsDisabled", true, "CnsIsNotTrusted", true,
+				"CnsNotForReplication", false, "Id", 1);
+			DataSetTests.Add(ds.tblDetails, "SchemaName", "dbo", "Name", "CK_T", "ObjectType", "tblCheck", "Text", "([A] > 0)");
+			DataSetTests.Add(ds.tblForeign, "SchemaName", "dbo", "TableName", "T", "Name", "FK_T", "RSchema", "dbo", "RTableName", "U", "FkeyCnstIsDisabled", true,
+				"FkeyDeleteCascade", false, "FkeyUpdateCascade", false, "FkeyCnstIsColumn", false, "FkeyCnstIsNotTrusted", true, "FkeyCnstIsNotForReplication", false, "NoName", false);
+			DataSetTests.Add(ds.tblForeignKey, "SchemaName", "dbo", "TableName", "T", "Name", "FK_T", "Fkey", "A", "Rkey", "B", "KeyNo", 1);
+
+			string script = new SqlScripting(ds, SqlVersion.Sql2000).ScriptTable("dbo", "T");
+			ServerTests.AssertParses(script);
+			Assert.Contains("ALTER TABLE [dbo].[T] WITH NOCHECK ADD CONSTRAINT CK_T CHECK ([A] > 0)", script);
+			Assert.Matches(@"ALTER TABLE \[dbo\]\.\[T\] WITH NOCHECK ADD\s+CONSTRAINT \[FK_T\]\s+FOREIGN KEY", script);
+			Assert.Contains("ALTER TABLE [dbo].[T] NOCHECK CONSTRAINT [FK_T]", script);
+		}
 	}
 }

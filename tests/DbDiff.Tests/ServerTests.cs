@@ -36,7 +36,7 @@ namespace DbDiff.Tests
 			return diff.dbDiff.Rows.Cast<DataSetDiff.dbDiffRow>().Single(r => r.ObjectType == type.ToString() && r.Name == name).Msg;
 		}
 
-		private static void AssertParses(string script)
+		internal static void AssertParses(string script)
 		{
 			foreach (string batch in script.Split(new[] { "\r\nGO\r\n" }, StringSplitOptions.None))
 			{
