@@ -197,26 +197,26 @@ namespace DbDiff.DatabaseObject
 		private string Script(string schema, string name)
 		{
 			tblDetailsRow row;
-			string Script = string.Empty;
+			string definition = string.Empty;
 
 			row = dtObjects.tblDetails.FindBySchemaNameName(schema, name);
 			if (row != null)
-				Script = Convert.ToString(row.Text);
-			return Script;
+				definition = row.Text;
+			return definition;
 		}
 
 		/// <summary>
-		/// Script2 is the stored definition; an empty one returns an empty string with no SET
-		/// header. An objectsTable other than function, view, procedure or trigger throws.
+		/// definition is the stored text of the object; an empty one returns an empty string
+		/// with no SET header. An objectsTable other than function, view, procedure or trigger throws.
 		/// </summary>
-		private string Script(string schema, string name, dbObjectsTable objectsTable, string Script2)
+		private string Script(string schema, string name, dbObjectsTable objectsTable, string definition)
 		{
 			StringBuilder cmd = new StringBuilder();
 
-			if (Script2.Length != 0)
+			if (definition.Length != 0)
 			{
-				bool A_N = false;
-				bool Q_I = false;
+				bool ansiNullsOn = false;
+				bool quotedIdentifierOn = false;
 				DataRow row = null;
 				Regex exp = null;
 
@@ -225,26 +225,26 @@ namespace DbDiff.DatabaseObject
 					case dbObjectsTable.tblFunction:
 						exp = this.exFunc;
 						row = dtObjects.tblFunction.FindBySchemaNameName(schema, name);
-						A_N = ((tblFunctionRow)row).IsAnsiNullsOn;
-						Q_I = ((tblFunctionRow)row).IsQuotedIdentsOn;
+						ansiNullsOn = ((tblFunctionRow)row).IsAnsiNullsOn;
+						quotedIdentifierOn = ((tblFunctionRow)row).IsQuotedIdentsOn;
 						break;
 					case dbObjectsTable.tblView:
 						exp = this.exView;
 						row = dtObjects.tblView.FindBySchemaNameName(schema, name);
-						A_N = ((tblViewRow)row).IsAnsiNullsOn;
-						Q_I = ((tblViewRow)row).IsQuotedIdentsOn;
+						ansiNullsOn = ((tblViewRow)row).IsAnsiNullsOn;
+						quotedIdentifierOn = ((tblViewRow)row).IsQuotedIdentsOn;
 						break;
 					case dbObjectsTable.tblProcedure:
 						exp = this.exProc;
 						row = dtObjects.tblProcedure.FindBySchemaNameName(schema, name);
-						A_N = ((tblProcedureRow)row).IsAnsiNullsOn;
-						Q_I = ((tblProcedureRow)row).IsQuotedIdentsOn;
+						ansiNullsOn = ((tblProcedureRow)row).IsAnsiNullsOn;
+						quotedIdentifierOn = ((tblProcedureRow)row).IsQuotedIdentsOn;
 						break;
 					case dbObjectsTable.tblTrigger:
 						exp = this.exTrig;
 						row = dtObjects.tblTrigger.FindBySchemaNameName(schema, name);
-						A_N = ((tblTriggerRow)row).IsAnsiNullsOn;
-						Q_I = ((tblTriggerRow)row).IsQuotedIdentsOn;
+						ansiNullsOn = ((tblTriggerRow)row).IsAnsiNullsOn;
+						quotedIdentifierOn = ((tblTriggerRow)row).IsQuotedIdentsOn;
 						break;
 					default:
 						break;
@@ -256,37 +256,36 @@ namespace DbDiff.DatabaseObject
 				// Each SET is followed by GO because the CREATE or ALTER that follows must be the
 				// first statement in its batch. ANSI_NULLS and QUOTED_IDENTIFIER are taken from
 				// the flags saved for the object.
-				if (A_N == true)
+				if (ansiNullsOn == true)
 					cmd.Append(String.Format("SET ANSI_NULLS ON{0}" + "GO{0}{0}", "\r\n"));
 				else
 					cmd.Append(String.Format("SET ANSI_NULLS OFF{0}" + "GO{0}{0}", "\r\n"));
 
-				if (Q_I == true)
+				if (quotedIdentifierOn == true)
 					cmd.Append(String.Format("SET QUOTED_IDENTIFIER ON{0}" + "GO{0}{0}", "\r\n"));
 				else
 					cmd.Append(String.Format("SET QUOTED_IDENTIFIER OFF{0}" + "GO{0}{0}", "\r\n"));
 
-				cmd.Append(Script2);
+				cmd.Append(definition);
 				
 				if (scriptingOption.Alter == true)
 				{
-					Script2 = "";
-					Script2 = cmd.ToString();
+					definition = cmd.ToString();
 					
 					// Only the first match is rewritten. Text before it, including the SET header,
 					// is kept as is. "CREATE   PROCEDURE dbo.p" becomes "ALTER   PROCEDURE dbo.p".
-					MatchCollection ms = exp.Matches(Script2);
+					MatchCollection ms = exp.Matches(definition);
 					if (ms.Count > 0)
 					{
-						StringBuilder cmdUpper = new StringBuilder();
-						StringBuilder cmdLower = new StringBuilder();
+						StringBuilder textBeforeCreate = new StringBuilder();
+						StringBuilder alterAndRest = new StringBuilder();
 
-						cmdUpper.Append(Script2.Substring(0, ms[0].Groups[1].Index));
-						cmdLower.Append("ALTER" + Script2.Substring(ms[0].Groups[1].Index + ms[0].Groups[1].Length));
+						textBeforeCreate.Append(definition.Substring(0, ms[0].Groups[1].Index));
+						alterAndRest.Append("ALTER" + definition.Substring(ms[0].Groups[1].Index + ms[0].Groups[1].Length));
 
 						cmd.Remove(0, cmd.Length);
-						cmd.Append(cmdUpper);
-						cmd.Append(cmdLower);
+						cmd.Append(textBeforeCreate);
+						cmd.Append(alterAndRest);
 					}
 				}
 			}
@@ -295,33 +294,33 @@ namespace DbDiff.DatabaseObject
 
 		public string Script(string schema, string name, dbObjectsTable objectsTable)
 		{
-			string Script = String.Empty;
+			string script = String.Empty;
 
 			if (scriptingOption.Drop==false)
 			{
 			//ALTER VIEW and ALTER PROCEDURE replace meta-data of view or procedure
 			//DROP and CREATE will lost some data
-				Script = this.Script(schema, name);
-				Script = this.Script(schema, name, objectsTable, Script);
+				script = this.Script(schema, name);
+				script = this.Script(schema, name, objectsTable, script);
 			}
 			else
 			{
 				switch (objectsTable)
 				{
 					case dbObjectsTable.tblProcedure:
-						Script = DropProcedure(schema, name);
+						script = DropProcedure(schema, name);
 						break;
 					case dbObjectsTable.tblFunction:
-						Script = DropFunction(schema, name);
+						script = DropFunction(schema, name);
 						break;
 					case dbObjectsTable.tblTrigger:
-						Script = DropTrigger(schema, name);
+						script = DropTrigger(schema, name);
 						break;
 					case dbObjectsTable.tblReplicationProcedure:
-						Script = "";
+						script = "";
 						break;
 					case dbObjectsTable.tblView:
-						Script = DropView(schema, name);
+						script = DropView(schema, name);
 						break;
 					default:
 						break;
@@ -330,7 +329,7 @@ namespace DbDiff.DatabaseObject
 			}
 			// The result always ends with a GO separator, even when the drop text is empty, as for
 			// replication procedures.
-			return Script + String.Format("{0}" + "GO{0}{0}", "\r\n");
+			return script + String.Format("{0}" + "GO{0}{0}", "\r\n");
 			}
 
 		/// <summary>
@@ -539,8 +538,8 @@ namespace DbDiff.DatabaseObject
 				}
 				return beforeCreate.ToString() +
 					createBegin.ToString() +
-					crField.ToString() +
-					crAfterField.ToString() +
+					crField +
+					crAfterField +
 					createEnd.ToString() +
 					afterCreateForAlter.ToString() +
 					afterCreateForBind.ToString();
@@ -591,8 +590,7 @@ namespace DbDiff.DatabaseObject
 			{
 				if (this.ir != null)
 				{
-					string CheckText = string.Empty;
-					CheckText = this.dtObjects.GetSqlDefinition(ir.SchemaName,ir.Name);
+					string checkText = this.dtObjects.GetSqlDefinition(ir.SchemaName,ir.Name);
 					if (ir.CnsIsDisabled == false)
 					{
 						if (ir.NoName == false)
@@ -605,34 +603,34 @@ namespace DbDiff.DatabaseObject
 							string.Format("{0} {1} {2}",
 								cmdCheck,
 								ir.CnsNotForReplication ? cmdNotForReplication : string.Empty,
-							CheckText)
+							checkText)
 								, ir.NoName, true);
 						currentScript.afterField.AddRowWithComma();
 					}
 					else
 					{
-						currentScript.afterCreateForAlter.AddCommandTerminator(AddCheckConstraintNoCheck(schema, tableName, ir, CheckText));
+						currentScript.afterCreateForAlter.AddCommandTerminator(AddCheckConstraintNoCheck(schema, tableName, ir, checkText));
 					}
 
 
 				}
 			}
 
-			private string AddCheckConstraintNoCheck(string Schema, string Name, tblCheckRow cr, string Text)
+			private string AddCheckConstraintNoCheck(string schema, string tableName, tblCheckRow cr, string checkText)
 			{
 				MiscCommand cmd = new MiscCommand();
-				string alterTable = cmd.AlterTable(Schema, Name);
+				string alterTable = cmd.AlterTable(schema, tableName);
 
 				if (cr.NoName == true)
 				{
 					alterTable+=String.Format(" {0} {1}", 
-						cmdCheckWithNoCheckAddCheck, Text);
+						cmdWithNoCheckAddCheck, checkText);
 					
 				}
 				else
 				{
 					alterTable+=String.Format(" {0} {1} {2} {3}"
-						, cmdWithNoCheckAddConstraint, cr.Name, cmdCheck, Text);
+						, cmdWithNoCheckAddConstraint, cr.Name, cmdCheck, checkText);
 					
 				}
 
@@ -721,8 +719,7 @@ namespace DbDiff.DatabaseObject
 
 			private string FieldDataTypeFormat(tblFieldsRow f)
 			{
-				string cmd = string.Empty;
-				cmd = String.Format("{0}" ,SqlFormat(f.DataTypeName));
+				string cmd = SqlFormat(f.DataTypeName);
 				cmd += FieldRowGuiIDFormat(f);
 				cmd += FieldLengthFormat(f);
 				cmd += FieldCollateFormat(f);
@@ -1293,7 +1290,7 @@ namespace DbDiff.DatabaseObject
 					// statement below can refer to it.
 					if (ir.NoName == false || this.isOnlyScript == true || withAlter == true)
 						cmd.AddElement(String.Format("CONSTRAINT {0}", SqlFormat(ir.Name)), true, true);
-					cmd.AddElement(String.Format("{0}", cmdForeign), true, true);
+					cmd.AddElement(cmdForeign, true, true);
 					cmd.AddRow();
 					cmd.AddRowWithTabAndNewLine("(");
 					cmd.AddRowWithTabAndNewLine(key[(int)ForKey.Fkey]);

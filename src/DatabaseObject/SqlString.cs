@@ -26,7 +26,7 @@ namespace DbDiff.DatabaseObject
 		internal const string cmdIndex = "INDEX";
 		internal const string cmdClustered = "CLUSTERED";
 		internal const string cmdPrimary = "PRIMARY KEY";
-		internal const string cmdProcerure = "PROCEDURE";
+		internal const string cmdProcedure = "PROCEDURE";
 
 		internal const string cmdPadIndex = "PAD_INDEX";
 		internal const string cmdFillFactor = "FILLFACTOR";
@@ -43,7 +43,7 @@ namespace DbDiff.DatabaseObject
 		internal const string cmdForeign = "FOREIGN KEY";
         internal const string cmdWith = "WITH";
         internal const string cmdCheck = "CHECK";
-        internal const string cmdCheckWithNoCheckAddCheck = "WITH NOCHECK ADD CHECK";
+        internal const string cmdWithNoCheckAddCheck = "WITH NOCHECK ADD CHECK";
         internal const string cmdWithNoCheckAddConstraint = "WITH NOCHECK ADD CONSTRAINT";
         internal const string cmdReferences = "REFERENCES";
         internal const string cmdOnDelete = "ON DELETE";
@@ -166,7 +166,6 @@ namespace DbDiff.DatabaseObject
         /// </summary>
         public void Clear()
         {
-            cmd = null;
             cmd = new StringBuilder(string.Empty);
         }
 
@@ -177,7 +176,7 @@ namespace DbDiff.DatabaseObject
         /// </summary>
         public void RemoveToLastCrLf()
         {
-            char crlfc = Convert.ToChar(SqlString.Cr);
+            char carriageReturn = Convert.ToChar(SqlString.Cr);
             // cnt always equals the number of characters from pos through the end of the text, so
             // Remove(pos, cnt) reaches exactly to the end.
             int pos = cmd.Length - 1, cnt = 1;
@@ -189,7 +188,7 @@ namespace DbDiff.DatabaseObject
                 {
                     isLoop = false;
                 }
-                else if (cmd[pos] == crlfc)
+                else if (cmd[pos] == carriageReturn)
                 {
                     isLoop = false;
                 }
