@@ -124,11 +124,11 @@ namespace DbDiff.DatabaseObject
                 {
                         // Compare runs on a thread pool thread here, so the OnStart, OnCompare and
                         // OnEnd handlers run on that thread and not on the UI thread.
-                        CompareDelegate CompareDataDelegate = new CompareDelegate(this.Compare);
+                        CompareDelegate compareDelegate = new CompareDelegate(this.Compare);
                         AsyncCallback callback = new AsyncCallback(GetAsyncResults);
                         // Nothing is returned to the caller; the result reaches it only through
                         // OnEnd or the Diff property.
-                        CompareDataDelegate.BeginInvoke(compareOptions, callback, null);
+                        compareDelegate.BeginInvoke(compareOptions, callback, null);
                 }
 
                 /// <summary>
@@ -138,10 +138,10 @@ namespace DbDiff.DatabaseObject
                 /// </summary>
                 public void GetAsyncResults(IAsyncResult asyncResult)
                 {
-                        CompareDelegate est = (CompareDelegate)((System.Runtime.Remoting.Messaging.AsyncResult)asyncResult).AsyncDelegate;
+                        CompareDelegate compareDelegate = (CompareDelegate)((System.Runtime.Remoting.Messaging.AsyncResult)asyncResult).AsyncDelegate;
                         try
                         {
-                                DataSetDiff asyncData = est.EndInvoke(asyncResult);
+                                compareDelegate.EndInvoke(asyncResult);
                         }
                         catch (Exception)
                         {
@@ -221,28 +221,28 @@ namespace DbDiff.DatabaseObject
                 private string CompareServers()
                 {
                         return this.CompareDbAndServer(dbObjectsTable.tblServer,
-                                DataRowCompareIndex.Field, "Server different".ToString());
+                                DataRowCompareIndex.Server, "Server different");
                 }
 
 		private string CompareDatabases()
 		{
                         return this.CompareDbAndServer(dbObjectsTable.tblDatabase,
-                                DataRowCompareIndex.Field, "Database different".ToString());
+                                DataRowCompareIndex.Database, "Database different");
 		}
 
                 /// <summary>
                 /// Compares only the first row of the given table on both sides, so each database
                 /// must have at least one row there or Rows[0] throws.
                 /// </summary>
-                private string CompareDbAndServer(dbObjectsTable dbObjectsTable1, DataRowCompareIndex dataRowCompareIndex, string msg)
+                private string CompareDbAndServer(dbObjectsTable objectTable, DataRowCompareIndex dataRowCompareIndex, string msg)
                 {
                         string ret = "";
                         DataRowCompare drCompare = new DataRowCompare(dtErrorMsg, dtDiff, dbObj1, regMatch);
                         objectID++;
                         ret = drCompare.CompareRow(
-                                dbObj1.dtObjects.Tables[dbObjectsTable1.ToString()].Rows[0],
-                                dbObj2.dtObjects.Tables[dbObjectsTable1.ToString()].Rows[0],
-                                dbObjectsTable1,
+                                dbObj1.dtObjects.Tables[objectTable.ToString()].Rows[0],
+                                dbObj2.dtObjects.Tables[objectTable.ToString()].Rows[0],
+                                objectTable,
                                 (int)dataRowCompareIndex,
                                 dbObj1.Server,
                                 dbObj1.Database,
@@ -252,7 +252,7 @@ namespace DbDiff.DatabaseObject
                         // A whole difference is summed up as one diff row keyed by the second
                         // database's server and database, with the first flag set.
                         if (ret.Length > 0)
-                                dtDiff.dbDiff.AdddbDiffRow(dbObj2.Server, dbObj2.Database, dbObjectsTable1.ToString(), true, false, msg, objectID);
+                                dtDiff.dbDiff.AdddbDiffRow(dbObj2.Server, dbObj2.Database, objectTable.ToString(), true, false, msg, objectID);
                         return ret;
                 }
 
@@ -278,7 +278,7 @@ namespace DbDiff.DatabaseObject
                         string ret = "";
                         string retDetails = "";
                         string objType = string.Empty;
-                        bool isMissingAtDB1, isMissingAtDB2;
+                        bool isCheckedLeft, isCheckedRight;
                         // Options are read once before the loop rather than per table.
                         bool compareIndex = this.dbObj1.SqlObjectOptions.GetCompareOptionBoolValue("CompareIndex");
                         bool compareForeignKey = this.dbObj1.SqlObjectOptions.GetCompareOptionBoolValue("CompareForeign");
@@ -352,18 +352,18 @@ namespace DbDiff.DatabaseObject
                                 // database, sets only the first flag; the second flag is set only
                                 // in the second pass.
                                 if (ret == "Same")
-                                        isMissingAtDB1 = isMissingAtDB2 = false;
+                                        isCheckedLeft = isCheckedRight = false;
                                 else
                                 {
-                                        isMissingAtDB1 = true;
-                                        isMissingAtDB2 = false;
+                                        isCheckedLeft = true;
+                                        isCheckedRight = false;
                                 }
                                 dtDiff.dbDiff.AdddbDiffRow(
                                         currentOwner,
                                         currentName,
                                         dbObjectsTable.tblTable.ToString(),
-                                        isMissingAtDB1,
-                                        isMissingAtDB2,
+                                        isCheckedLeft,
+                                        isCheckedRight,
                                         ret,
                                         objectID
                                         );
@@ -403,13 +403,13 @@ namespace DbDiff.DatabaseObject
                         // primary key order.
                         object[] key = new object[2];
                         string ret = "";
-                        bool isMissingAtDB1=false, isMissingAtDB2=false;
+                        bool isCheckedLeft=false, isCheckedRight=false;
                         DataRowCompare drCompare = new DataRowCompare(dtErrorMsg, dtDiff, dbObj1, regMatch);
 
                         string currenttable = dbobjectstable.ToString();
                         string objType = dbobjectstable.ToString().Substring(3);
                         // Columns 0 and 1 hold the key, so value comparison starts at column 2.
-                        int startcolumn = 2;
+                        int startcolumn = (int)DataRowCompareIndex.Proc;
 
                         foreach (DataRow row in dbObj1.dtObjects.Tables[currenttable].Rows)
                         {
@@ -464,18 +464,18 @@ namespace DbDiff.DatabaseObject
                                         ret = "Same";
 
                                 if (ret == "Same")
-                                        isMissingAtDB1 = isMissingAtDB2 = false;
+                                        isCheckedLeft = isCheckedRight = false;
                                 else
                                 {
-                                        isMissingAtDB1 = true;
-                                        isMissingAtDB2 = false;
+                                        isCheckedLeft = true;
+                                        isCheckedRight = false;
                                 }
                                 dtDiff.dbDiff.AdddbDiffRow(
                                         currentOwner,
                                         currentName,
                                         dbobjectstable.ToString(),
-                                        isMissingAtDB1,
-                                        isMissingAtDB2,
+                                        isCheckedLeft,
+                                        isCheckedRight,
                                         ret,
                                         objectID
                                         );
@@ -509,11 +509,11 @@ namespace DbDiff.DatabaseObject
                 /// <summary>
                 /// Scripts the object from each database and compares the normalised texts.
                 /// </summary>
-                private bool Compare2ExecuteObjects(string Owner, string ProcName, dbObjectsTable dbobjectstable)
+                private bool Compare2ExecuteObjects(string schema, string name, dbObjectsTable dbobjectstable)
                 {
                         bool ret = true;
-                        string src1 = dbInfo1.SqlScripting.Script(Owner, ProcName, dbobjectstable);
-                        string src2 = dbInfo2.SqlScripting.Script(Owner, ProcName, dbobjectstable);
+                        string src1 = dbInfo1.SqlScripting.Script(schema, name, dbobjectstable);
+                        string src2 = dbInfo2.SqlScripting.Script(schema, name, dbobjectstable);
                 
                         if (CommandTextSimpl(src1) != CommandTextSimpl(src2))
                                 ret = false;
@@ -584,7 +584,7 @@ namespace DbDiff.DatabaseObject
                         /// Index of the column that names a child row, used as its field name and
                         /// as the column where value comparison starts.
                         /// </summary>
-                        protected DataRowCompareIndex rowColumnName;
+                        protected DataRowCompareIndex nameColumnIndex;
 
                         protected DataViewDs dv1Name;
                         protected DataViewDs dv2Name;
@@ -641,7 +641,7 @@ namespace DbDiff.DatabaseObject
 
                                         for (int i = 0; i < rows.Length; i++)
                                         {
-                                                cmp.currentField = Convert.ToString(rows[i].Row.ItemArray[(int)rowColumnName]);
+                                                cmp.currentField = Convert.ToString(rows[i].Row.ItemArray[(int)nameColumnIndex]);
                                                 // The key of a first-database row is looked up in
                                                 // the second database's key view; -1 means no match.
                                                 pos = dv2Key.Find(dv1Key.GetRowKeysValue(rows[i].Row));
@@ -651,7 +651,7 @@ namespace DbDiff.DatabaseObject
                                                                 rows[i].Row,
                                                                 dv2Key[pos].Row,
                                                                 this.objectType,
-                                                                (int)rowColumnName,
+                                                                (int)nameColumnIndex,
                                                                 cmp.currentOwner,
                                                                 cmp.currentName,
                                                                 cmp.currentField,
@@ -685,12 +685,12 @@ namespace DbDiff.DatabaseObject
                                         int pos;
                                         for (int i = 0; i < rows.Length; i++)
                                         {
-                                                cmp.currentField = Convert.ToString(rows[i].Row.ItemArray[(int)rowColumnName]);
+                                                cmp.currentField = Convert.ToString(rows[i].Row.ItemArray[(int)nameColumnIndex]);
                                                 pos = dv1Key.Find(dv2Key.GetRowKeysValue(rows[i].Row));
                                                 if (pos == -1)
                                                 {
                                                         errorString = errorString + (errorString != "" ? "," : "") + string.Format("Field missing(Db2):{0}", cmp.currentField);
-                                                        AddDiff("Db1 missing".ToString());
+                                                        AddDiff("Db1 missing");
                                                 }
                                         }
                                 }
@@ -723,7 +723,7 @@ namespace DbDiff.DatabaseObject
 
                                 this.dv2Name = dbCompare.dbObj2.dtObjects.GetDataView(DbDiffDs.DtView.FieldByTableName);
                                 this.dv2Key = dbCompare.dbObj2.dtObjects.GetDataView(DbDiffDs.DtView.FieldByKey);
-                                rowColumnName = DataRowCompareIndex.Field;
+                                nameColumnIndex = DataRowCompareIndex.Field;
                         }
 
 
@@ -734,7 +734,7 @@ namespace DbDiff.DatabaseObject
                 /// </summary>
                 sealed class CompareIndexStructure : CompareDataStructure
                 {
-                        CompareIndexKeyStructure fld;
+                        CompareIndexKeyStructure keyComparer;
                         public CompareIndexStructure(DbCompare dbCompare, dbObjectsTable objectType)
                                 : base(dbCompare, objectType)
                         {
@@ -746,8 +746,8 @@ namespace DbDiff.DatabaseObject
 
                                 // Built once per table comparer and reused for every index, so its
                                 // errorString keeps growing over all indexes of the table.
-                                fld = new CompareIndexKeyStructure(dbCompare, dbObjectsTable.tblIndexKey);
-                                rowColumnName = DataRowCompareIndex.Field;
+                                keyComparer = new CompareIndexKeyStructure(dbCompare, dbObjectsTable.tblIndexKey);
+                                nameColumnIndex = DataRowCompareIndex.Index;
                         }
 
                         /// <summary>
@@ -757,7 +757,7 @@ namespace DbDiff.DatabaseObject
                         public override void CompareChildRows()
                         {
                                 base.errorString = base.errorString + (base.errorString != "" ? "," : "")
-                                        + fld.Compare(cmp.currentField );
+                                        + keyComparer.Compare(cmp.currentField );
                         }
 
 
@@ -778,7 +778,7 @@ namespace DbDiff.DatabaseObject
 
                                 this.dv2Name = dbCompare.dbObj2.dtObjects.GetDataView(DbDiffDs.DtView.IndexKeyByTableName);
                                 this.dv2Key = dbCompare.dbObj2.dtObjects.GetDataView(DbDiffDs.DtView.IndexKeyByKey);
-                                rowColumnName = DataRowCompareIndex.IndexKey;
+                                nameColumnIndex = DataRowCompareIndex.IndexKey;
                         }
 
                         /// <summary>
@@ -808,7 +808,7 @@ namespace DbDiff.DatabaseObject
                 /// </summary>
                 sealed class CompareForeignStructure : CompareDataStructure
                 {
-                        CompareForeignKeyStructure fld;
+                        CompareForeignKeyStructure keyComparer;
 
                         public CompareForeignStructure(DbCompare dbCompare, dbObjectsTable objectType)
                                 : base(dbCompare, objectType)
@@ -819,14 +819,14 @@ namespace DbDiff.DatabaseObject
                                 this.dv2Name = dbCompare.dbObj2.dtObjects.GetDataView(DbDiffDs.DtView.ForeignByTableName);
                                 this.dv2Key = dbCompare.dbObj2.dtObjects.GetDataView(DbDiffDs.DtView.ForeignByKey);
 
-                                fld = new CompareForeignKeyStructure(dbCompare, dbObjectsTable.tblForeignKey);
-                                rowColumnName = DataRowCompareIndex.Field;
+                                keyComparer = new CompareForeignKeyStructure(dbCompare, dbObjectsTable.tblForeignKey);
+                                nameColumnIndex = DataRowCompareIndex.Foreign;
                         }
 
                         public override void CompareChildRows()
                         {
                                 errorString = errorString + (errorString != "" ? "," : "")
-                                        + fld.Compare(cmp.currentField );
+                                        + keyComparer.Compare(cmp.currentField );
                         }
 
 
@@ -845,7 +845,7 @@ namespace DbDiff.DatabaseObject
 
                                 this.dv2Name = dbCompare.dbObj2.dtObjects.GetDataView(DbDiffDs.DtView.ForeignKeyByTableName);
                                 this.dv2Key = dbCompare.dbObj2.dtObjects.GetDataView(DbDiffDs.DtView.ForeignKeyByKey);
-                                rowColumnName = DataRowCompareIndex.IndexKey;
+                                nameColumnIndex = DataRowCompareIndex.ForeignKey;
                         }
 
                         protected override DataRowView[] FindRows(DataViewDs dv, bool isSort)
@@ -875,7 +875,7 @@ namespace DbDiff.DatabaseObject
 
                                 this.dv2Name = dbCompare.dbObj2.dtObjects.GetDataView(DbDiffDs.DtView.CheckByTableName);
                                 this.dv2Key = dbCompare.dbObj2.dtObjects.GetDataView(DbDiffDs.DtView.CheckByKey);
-                                rowColumnName = DataRowCompareIndex.Field;
+                                nameColumnIndex = DataRowCompareIndex.Check;
                         }
 
                         public override void CompareChildRows()
