@@ -503,10 +503,10 @@ namespace DbDiff.DatabaseObject
 
 		#region Event trigger for getting DbObject types
 
-		private void SetAllType(dbObjectsTable tableIndex, string filterDataSetSchema, string filterDataSetName, string eventName1, string eventName2) 
+		private void SetAllType(dbObjectsTable tableIndex, string filterDataSetSchema, string filterDataSetName, string objectType, string objectName) 
 		{
 			bool checkExecObjectsText = false;
-			FireItemLoadStartEvent(dbInfoIndex, eventName1, eventName2);
+			FireItemLoadStartEvent(dbInfoIndex, objectType, objectName);
 			dbObjects2 dbo = null;
 
 			switch (tableIndex) 
@@ -575,7 +575,7 @@ namespace DbDiff.DatabaseObject
 					SetExecuteObjectText(tableIndex);
 				}
 				// Raised only on success; a failed load gets no item end event.
-				FireItemLoadEndEvent(dbInfoIndex, eventName1, eventName2);
+				FireItemLoadEndEvent(dbInfoIndex, objectType, objectName);
 			}
 			catch (Exception ex) 
 			{
@@ -588,8 +588,7 @@ namespace DbDiff.DatabaseObject
 		/// </summary>
 		private void SetExecuteObjectText(dbObjectsTable dbobjectstable) 
 		{
-			string tableName = "";
-			tableName = dbobjectstable.ToString();
+			string tableName = dbobjectstable.ToString();
 
 			// Needs a DataTable named after the enum value, with SchemaName and Name columns.
 			foreach (DataRow dr in dbObj.dtObjects.Tables[tableName].Rows) 

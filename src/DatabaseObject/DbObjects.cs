@@ -53,14 +53,14 @@ namespace DbDiff.DatabaseObject
 		public void Init()
 		{
 			dtObjects=new DbDiffDs("DbObjects");
-			sqlCmd=manifest();
+			sqlCmd=LoadSqlCommands();
 			int length= Enum.GetValues(typeof(DbDiff.Common.SqlVersion)).Length;
 			procedureText=new string[length];
 			for(DbDiff.Common.SqlVersion value=DbDiff.Common.SqlVersion.Sql7;(int)value < length + (int)DbDiff.Common.SqlVersion.Sql7 ;value++)
 				procedureText[(int)value-(int)DbDiff.Common.SqlVersion.Sql7] = CommandText("ProcedureText",value,"");
 		}
 
-		private DataSet manifest()
+		private DataSet LoadSqlCommands()
 		{
 			sqlCmd = new DataSet("SqlCommand");
 			Stream strmManifestStream =Assembly.GetExecutingAssembly().GetManifestResourceStream(string.Format("DbDiff.DbDiffCommon.Datasets.SqlCommand{0}.xml",(int)DbDiff.Common.SqlVersion.Sql7));
@@ -68,14 +68,14 @@ namespace DbDiff.DatabaseObject
 			strmManifestStream.Close();
 			for(int i=1;i<3;i++)
 			{
-				DataSet dt=new DataSet("SqlCommand");
-				string nameSpace=string.Format("DbDiff.DbDiffCommon.Datasets.SqlCommand{0}.xml",((int)DbDiff.Common.SqlVersion.Sql7+i));
-				strmManifestStream =Assembly.GetExecutingAssembly().GetManifestResourceStream(nameSpace );
-				dt.ReadXml(strmManifestStream);
+				DataSet versionCommands=new DataSet("SqlCommand");
+				string resourceName=string.Format("DbDiff.DbDiffCommon.Datasets.SqlCommand{0}.xml",((int)DbDiff.Common.SqlVersion.Sql7+i));
+				strmManifestStream =Assembly.GetExecutingAssembly().GetManifestResourceStream(resourceName );
+				versionCommands.ReadXml(strmManifestStream);
 				strmManifestStream.Close();
-				for(int j=0;j<dt.Tables[0].Rows.Count;j++)
+				for(int j=0;j<versionCommands.Tables[0].Rows.Count;j++)
 				{
-					sqlCmd.Tables[0].ImportRow(dt.Tables[0].Rows[j]); 
+					sqlCmd.Tables[0].ImportRow(versionCommands.Tables[0].Rows[j]); 
 				}
 			}
 			return sqlCmd;
@@ -153,7 +153,6 @@ namespace DbDiff.DatabaseObject
             {
                 using(SqlConnection conn=new SqlConnection(ConnectionString))
                 {
-                    SqlCommand cmd=new SqlCommand("master.dbo.xp_msver",conn);
                     conn.Open();
                     string  sqlserverVersion=conn.ServerVersion;
                     string[] arr=sqlserverVersion.Split('.');
@@ -167,7 +166,7 @@ namespace DbDiff.DatabaseObject
             }
         }
 
-		private string GetObjectText(string schema,string table)
+		private string GetObjectText(string schema,string name)
 		{
 			string strReturn=string.Empty;
 			string strSQL=string.Empty;
@@ -191,7 +190,7 @@ namespace DbDiff.DatabaseObject
 				{
 					SqlCommand cmd= new SqlCommand(strSQL,cnn);
 
-					cmd.Parameters.Add("@ProcName", SqlDbType.NVarChar, 400, "ProcName").Value = table;
+					cmd.Parameters.Add("@ProcName", SqlDbType.NVarChar, 400, "ProcName").Value = name;
 					cmd.Parameters.Add("@ProcSchema", SqlDbType.NVarChar, 400, "ProcSchema").Value = schema;
 
 					cnn.Open();
@@ -247,26 +246,26 @@ namespace DbDiff.DatabaseObject
 
 		#region Sql Command
 
-		private string CommandText( string dbObjectsTable ,DbDiff.Common.SqlVersion sqlVersion ,string Where)
+		private string CommandText( string commandType ,DbDiff.Common.SqlVersion sqlVersion ,string Where)
 		{
 
 			DataRow[] drs=sqlCmd.Tables[0].Select(
 				string.Format("Type='{0}' AND Version='{1}'",
-				dbObjectsTable,
+				commandType,
 				sqlVersion.ToString()
 				)
 				);
 			if(drs.Length==0)
-				throw new Exception(dbObjectsTable);
+				throw new Exception(commandType);
 			string cmdString= drs[0]["Select"] as string;
 			cmdString+=" "+(drs[0]["Where"] as string)+" "+Where+" ";
 			cmdString+=" "+(drs[0]["Order"] as string)+" ";
 			return cmdString;
 
 		}
-		internal string GetSqlCommand( string dbObjectsTable ,DbDiff.Common.SqlVersion sqlVersion ,string Where)
+		internal string GetSqlCommand( string commandType ,DbDiff.Common.SqlVersion sqlVersion ,string Where)
 		{
-			string strCmd=CommandText(dbObjectsTable,sqlVersion,Where);
+			string strCmd=CommandText(commandType,sqlVersion,Where);
             
 			if(sqlObjectOptions.GetCompareOptionBoolValue("IsCompareUnderScored"))
 			{
@@ -279,9 +278,9 @@ namespace DbDiff.DatabaseObject
 				int iEnd=strCmd.IndexOf("_#");
 				if(iStart>-1 && iEnd >-1)
 				{
-					string strTem1=strCmd.Substring(0,iStart);
-					string strTem2=strCmd.Substring(iEnd+2);
-					strCmd=strTem1+" "+strTem2;
+					string beforeMarker=strCmd.Substring(0,iStart);
+					string afterMarker=strCmd.Substring(iEnd+2);
+					strCmd=beforeMarker+" "+afterMarker;
 				}
 			}
 			return strCmd;
@@ -347,8 +346,8 @@ namespace DbDiff.DatabaseObject
 
 			for(int i=0;i<scHidden.Count;i++)
 			{
-				string[] tem=scHidden[i].Split("|".ToCharArray());
-				dtObjects.Tables[tem[0]].Columns[tem[1]].ColumnMapping=MappingType.Hidden;
+				string[] tableAndColumn=scHidden[i].Split("|".ToCharArray());
+				dtObjects.Tables[tableAndColumn[0]].Columns[tableAndColumn[1]].ColumnMapping=MappingType.Hidden;
 			}
 			
 		}

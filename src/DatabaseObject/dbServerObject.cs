@@ -76,9 +76,7 @@ namespace DbDiff.DatabaseObject
 			FillDataSetDelegate oDelegate = new FillDataSetDelegate(FillDataSet);
 			
 			// Se llama a BeginInvoke pasándole el AsyncCallback y el estado asincrónico
-			System.IAsyncResult r = oDelegate.BeginInvoke(Schema, Table, ac, state);
-			
-			return r;
+			return oDelegate.BeginInvoke(Schema, Table, ac, state);
         }
         public System.IAsyncResult BeginFillDataSet(string Schema , string Table)
         {
@@ -86,9 +84,7 @@ namespace DbDiff.DatabaseObject
 			FillDataSetDelegate oDelegate = new FillDataSetDelegate(FillDataSet);
 			
 			// Se llama a BeginInvoke sin AsyncCallback ni estado asincrónico
-			System.IAsyncResult r = oDelegate.BeginInvoke(Schema, Table,null, null);
-
-			return r;
+			return oDelegate.BeginInvoke(Schema, Table,null, null);
 			
         }
         public static void  EndFillDataSet(System.IAsyncResult result)
@@ -122,9 +118,7 @@ namespace DbDiff.DatabaseObject
     {
 		protected override string SqlCommandString()
 		{
-			string ret = string.Empty;
-			ret=dbObj.GetSqlCommand(dbObjectsTable.tblServer, SqlVersion);
-			return ret;
+			return dbObj.GetSqlCommand(dbObjectsTable.tblServer, SqlVersion);
 		}
 
 		public dbServerOptions(string datasetName,ref DbObjects dbObj):base(datasetName,ref dbObj)
@@ -166,9 +160,7 @@ namespace DbDiff.DatabaseObject
     {
 		protected override string SqlCommandString()
 		{
-			string ret = string.Empty;
-			ret=dbObj.GetSqlCommand( dbObjectsTable.tblDatabase, SqlVersion);
-			return ret;
+			return dbObj.GetSqlCommand( dbObjectsTable.tblDatabase, SqlVersion);
 		}
 		public dbDatabaseOptions(string datasetName,ref DbObjects dbObj):base(datasetName,ref dbObj)
         {
@@ -410,11 +402,11 @@ namespace DbDiff.DatabaseObject
 
 			if(this.SqlVersion!=DbDiff.Common.SqlVersion.Sql2005)
 			{
-				string strOption=((GetOption(dbObj.SqlObjectOptions, "SchemaName").Trim().Length!=0)? "AND USER_NAME(o.uid) LIKE @Schema ":string.Empty)+
+				string filterWhere=((GetOption(dbObj.SqlObjectOptions, "SchemaName").Trim().Length!=0)? "AND USER_NAME(o.uid) LIKE @Schema ":string.Empty)+
 					((GetOption(dbObj.SqlObjectOptions, "ObjectName").Trim().Length!=0)?" AND o.name LIKE @TableName  ":string.Empty);
 
 				DbDiff.Dataset.DbObjectsDs.tblFieldsRow dr;
-				string selectCmd = dbObj.GetSqlCommand( "ComputedColumns", SqlVersion,strOption);
+				string selectCmd = dbObj.GetSqlCommand( "ComputedColumns", SqlVersion,filterWhere);
 				try
 				{
 					using(SqlConnection cnn= new SqlConnection(dbObj.ConnectionString))
