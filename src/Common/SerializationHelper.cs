@@ -131,15 +131,15 @@ namespace DbDiff.Common
 
             using (MemoryStream outStream = new MemoryStream())
             {
-                BinaryFormatter deserializer = new BinaryFormatter();
+                BinaryFormatter serializer = new BinaryFormatter();
 
-                deserializer.Serialize(outStream, obj);
+                serializer.Serialize(outStream, obj);
 
                 outStream.Seek(0, System.IO.SeekOrigin.Begin);
 
                 using (System.IO.BinaryReader br = new System.IO.BinaryReader(outStream))
                 {
-                    buffer = (byte[])br.ReadBytes((int)outStream.Length);
+                    buffer = br.ReadBytes((int)outStream.Length);
                     br.Close();
                 }
 

@@ -66,7 +66,7 @@ namespace DbDiff.Common
 			{
 				// A present but empty attribute returns the empty string, not null, so even when
 				// required is true it does not throw.
-				return attribute.Value.ToString();
+				return attribute.Value;
 			}
 			else if( required == true )
 			{
@@ -204,10 +204,8 @@ namespace DbDiff.Common
 		public static XmlNode CreateXmlNode( 
 			XmlDocument document, XmlNode parentNode, string nodeName )
 		{
-			XmlNode childNode = parentNode.AppendChild( 
+			return parentNode.AppendChild( 
 				document.CreateElement( nodeName ) );
-
-			return childNode;
 		}
 
 		/// <summary>

@@ -34,16 +34,16 @@ namespace DbDiff.DatabaseObject
 	/// </summary>
 	public class CompareResultEventArgs : EventArgs 
 	{
-		private DataSetDiff _dtDiff;
+		private DataSetDiff _diff;
 
 		public DataSetDiff Diff 
 		{
-			get { return _dtDiff; }
+			get { return _diff; }
 		}
 
 		public CompareResultEventArgs(DataSetDiff diff)
 		{
-			_dtDiff = diff;
+			_diff = diff;
 		}
 
 	}

@@ -149,7 +149,7 @@ namespace DbDiff.DatabaseObject
             this.rowNumber = rowNumber;
         }
 
-        private bool CheckBoolValue(string value, string typeName)
+        private bool CheckBoolValue(string value, string flagName)
         {
             switch (value.ToLower())
             {
@@ -161,7 +161,7 @@ namespace DbDiff.DatabaseObject
                 default:
                     throw new Exception(string.Format(
                         "Invalid {0} value:{1}",
-                        typeName,
+                        flagName,
                         value));
             }
         }
@@ -286,7 +286,7 @@ namespace DbDiff.DatabaseObject
         {
             writer.WriteStartElement("Option");
             writer.WriteAttributeString("Key", this.name);
-            writer.WriteAttributeString("Value", Convert.ToString(this.value));
+            writer.WriteAttributeString("Value", this.value);
             writer.WriteAttributeString("CompareOptionType", this.compareOptionType.ToString());
             writer.WriteAttributeString("CompareOptionControlType", this.compareOptionControlType.ToString());
             writer.WriteAttributeString("RowName", this.rowName);

@@ -33,7 +33,6 @@ namespace DbDiff.DatabaseObject
         {
 
             string retString = "";
-            string field1 = String.Empty;
             int objType = (int)objectType;
 
             for (int i = startfrom; i < row1.Table.Columns.Count; i++)

@@ -3228,12 +3228,11 @@ namespace DbDiff.DatabaseObject
         {
             if (_compareOptions.ContainsKey(optionName))
             {
-                bool _compareOptionBoolValue;
-                string tmpVal = _compareOptions[optionName].Value.ToLower();
+                string lowerValue = _compareOptions[optionName].Value.ToLower();
                 // Only the two literal words pass this check. Values such as "1", "yes" or " true"
                 // with a leading space fail and throw, so XML written by hand must use exactly
                 // true or false.
-                if (tmpVal.ToLower() != "true" && tmpVal.ToLower() != "false")
+                if (lowerValue.ToLower() != "true" && lowerValue.ToLower() != "false")
                 {
                     throw new ApplicationException("ERROR: Compare option value is not boolean! Option name: " + optionName);
                 }
@@ -3241,8 +3240,7 @@ namespace DbDiff.DatabaseObject
                 // At this point the text is known to be "true" or "false" in some casing, so this
                 // comparison decides the result. For example, "False" gives false and "TRUE" gives
                 // true.
-                _compareOptionBoolValue = (_compareOptions[optionName].Value.ToLower() == "true") ? true : false;
-                return _compareOptionBoolValue;
+                return (_compareOptions[optionName].Value.ToLower() == "true") ? true : false;
             }
             else
             {
