@@ -277,7 +277,7 @@ namespace DbDiff.DatabaseObject
 			try
 			{
 				string strAuthType = XmlHelper.GetAttributeValue(serverNode, "AuthType");
-				// Unlike the config constructor, parsing ignores case. A missing AuthType passes
+				// As in the config constructor, parsing ignores case. A missing AuthType passes
 				// null to Enum.Parse, and that failure is also reported by the exception below.
 				this._authType = (AuthType) Enum.Parse(typeof(AuthType), strAuthType, true);
 			}

@@ -221,9 +221,8 @@ namespace DbDiff.Dataset
             Tables[Common.dbObjectsTable.tblForeign.ToString()].Columns["NoName"].Caption = "No name";
             Tables[Common.dbObjectsTable.tblForeign.ToString()].Columns["GeneratedName"].Caption = "false";
             
-            // tblDatabase and tblServer have no leading comment. Both begin with a Server column,
-            // and their Name column means the database name in tblDatabase and the server name in
-            // tblServer.
+            // tblDatabase and tblServer both begin with a Server column, and their Name column
+            // means the database name in tblDatabase and the server name in tblServer.
             Tables[Common.dbObjectsTable.tblDatabase.ToString()].Columns.AddRange(new[] { new DataColumn("Server"), new DataColumn("Name"), new DataColumn("HasDbAccess"), new DataColumn("IsAutoClose"), new DataColumn("IsAutoCreateStatistics"), new DataColumn("IsAutoShrink"), new DataColumn("IsAutoUpdateStatistics"), new DataColumn("IsAnsiNullDefault"), new DataColumn("IsAnsiNullsEnabled"), new DataColumn("IsAnsiPaddingEnabled"), new DataColumn("IsAnsiWarningsEnabled"), new DataColumn("IsArithmeticAbortEnabled"), new DataColumn("IsNullConcat"), new DataColumn("IsNumericRoundAbortEnabled"), new DataColumn("IsQuotedIdentifiersEnabled"), new DataColumn("IsRecursiveTriggersEnabled"), new DataColumn("IsTornPageDetectionEnabled"), new DataColumn("IsCloseCursorsOnCommitEnabled"), new DataColumn("IsLocalCursorsDefault"), new DataColumn("Status"), new DataColumn("Updateability"), new DataColumn("Collation"), new DataColumn("RecoveryOption"), new DataColumn("DatabaseVersion"), new DataColumn("DataBaseLevel"), new DataColumn("IsFulltextEnabled"), new DataColumn("IsInStandBy"), new DataColumn("IsMergePublished"), new DataColumn("IsSubscribed"), new DataColumn("UserAccess") });
             Tables[Common.dbObjectsTable.tblDatabase.ToString()].Columns["Server"].Caption = "Server name";
             Tables[Common.dbObjectsTable.tblDatabase.ToString()].Columns["Name"].Caption = "Database name";

@@ -8180,7 +8180,7 @@ namespace DbDiff.Dataset {
             
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             public tblDetailsRow[] GettblDetailsRows() {
-                return ((tblDetailsRow[])(this.GetChildRows(this.Table.ChildRelations["tblCheckTblDetails"])));
+                return ((tblDetailsRow[])(this.GetChildRows(this.Table.ChildRelations["tblChecktblDetails"])));
             }
         }
         
